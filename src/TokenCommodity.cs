@@ -17,8 +17,8 @@ public class TokenCommidtyPacket
 
 public class TokenCommodity
 {
-	int mTokenType;
-	int mPrice;
+	public int mTokenType;
+	public int mPrice;
 
 	/// <summary>
 	/// tokenType should be a TokenType constant; neither value is validated here.
